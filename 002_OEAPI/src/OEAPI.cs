@@ -175,6 +175,34 @@ namespace OEAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern OEMenuItem GetMsgWndMenuItem([In()] tagWNDSTYLE wndStyle, [In()] int itemId);
+        
+        public virtual extern event IOEAPIObjEvents_OnToolbarButtonClickedEventHandler OnToolbarButtonClicked;
+        
+        public virtual extern event IOEAPIObjEvents_OnMenuItemClickedEventHandler OnMenuItemClicked;
+        
+        public virtual extern event IOEAPIObjEvents_OnFolderSelectionChangedEventHandler OnFolderSelectionChanged;
+        
+        public virtual extern event IOEAPIObjEvents_OnMessageSelectionChangedEventHandler OnMessageSelectionChanged;
+        
+        public virtual extern event IOEAPIObjEvents_OnCurrentMessageChangedEventHandler OnCurrentMessageChanged;
+        
+        public virtual extern event IOEAPIObjEvents_OnMessageDownloadStartedEventHandler OnMessageDownloadStarted;
+        
+        public virtual extern event IOEAPIObjEvents_OnMessageDownloadFinishedEventHandler OnMessageDownloadFinished;
+        
+        public virtual extern event IOEAPIObjEvents_OnNewMessageInOutboxEventHandler OnNewMessageInOutbox;
+        
+        public virtual extern event IOEAPIObjEvents_OnToolbarButtonMsgWndClickedEventHandler OnToolbarButtonMsgWndClicked;
+        
+        public virtual extern event IOEAPIObjEvents_OnSendButtonMsgWndClickedEventHandler OnSendButtonMsgWndClicked;
+        
+        public virtual extern event IOEAPIObjEvents_OnNewMsgWndEventHandler OnNewMsgWnd;
+        
+        public virtual extern event IOEAPIObjEvents_OnMsgWndClosedEventHandler OnMsgWndClosed;
+        
+        public virtual extern event IOEAPIObjEvents_OnDatabaseChangeEventHandler OnDatabaseChange;
+        
+        public virtual extern event IOEAPIObjEvents_OnMsgWndMenuItemClickedEventHandler OnMsgWndMenuItemClicked;
     }
     
     /// <summary>

@@ -175,9 +175,9 @@ namespace OEAPI
         }
         public void Dispose()
         {
-            // Runs finalization cleanup now. SuppressFinalize then keeps the garbage collector
-            // from running it a second time.
-            Finalize();
+            // Cleanup unadvises every sink and releases the connection point now. The provider
+            // has no finalizer, so SuppressFinalize only keeps the generated pattern.
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -317,7 +317,7 @@ namespace OEAPI
         }
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -511,7 +511,7 @@ namespace OEAPI
         }
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -648,9 +648,9 @@ namespace OEAPI
         }
         public void Dispose()
         {
-            // Same pattern as the other providers: cleanup runs now and later finalization is
-            // suppressed.
-            Finalize();
+            // Same pattern as the other providers: Cleanup unadvises and releases everything
+            // now.
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -88,5 +88,7 @@ namespace OEAPI
         public virtual extern void SetPicture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp normal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPictureMouseOver([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp over);
+        public virtual extern event IOEButtonEvents_OnClickEventHandler OnClick;
+        public virtual extern event IOEButtonEvents_OnMsgWndClickEventHandler OnMsgWndClick;
     }
 }

@@ -40,5 +40,7 @@ namespace OEAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern OEMenuItem CreateSeparatorAt([In] int position);
+        public virtual extern event IOEMenuEvents_OnItemClickedEventHandler OnItemClicked;
+        public virtual extern event IOEMenuEvents_OnMsgWndItemClickedEventHandler OnMsgWndItemClicked;
     }
 }

@@ -58,5 +58,7 @@ namespace OEAPI
         public virtual extern string GetText();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CreateAt([In] int menuId, [In, MarshalAs(UnmanagedType.BStr)] string name, [In] int position);
+        public virtual extern event IOEMenuItemEvents_OnClickEventHandler OnClick;
+        public virtual extern event IOEMenuItemEvents_OnMsgWndClickEventHandler OnMsgWndClick;
     }
 }

@@ -83,5 +83,8 @@ namespace OEAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetIHTMLDocument2();
+        public virtual extern event IOEMsgWndEvents_OnToolbarButtonClickedEventHandler OnToolbarButtonClicked;
+        public virtual extern event IOEMsgWndEvents_OnMenuItemClickedEventHandler OnMenuItemClicked;
+        public virtual extern event IOEMsgWndEvents_OnCloseEventHandler OnClose;
     }
 }

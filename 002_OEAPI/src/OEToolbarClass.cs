@@ -71,5 +71,7 @@ namespace OEAPI
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int GetPictureSize(out int cx, out int cy);
+        public virtual extern event IOEToolbarEvents_OnButtonClickedEventHandler OnButtonClicked;
+        public virtual extern event IOEToolbarEvents_OnButtonMsgWndClickedEventHandler OnButtonMsgWndClicked;
     }
 }

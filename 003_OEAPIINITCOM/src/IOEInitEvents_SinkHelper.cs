@@ -66,6 +66,8 @@ namespace OEAPIINITCOM
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern int IsOEAPIActive();
+    public virtual extern event IOEInitEvents_OnInitOEAPIEventHandler OnInitOEAPI;
+    public virtual extern event IOEInitEvents_OnShutdownOEAPIEventHandler OnShutdownOEAPI;
   }
 }
 
