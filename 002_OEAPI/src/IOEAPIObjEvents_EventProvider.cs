@@ -59,11 +59,11 @@ namespace OEAPI
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                            // The last sink is gone, so Cleanup only releases the connection
+                            // point and resets both fields.
                             if ((count <= 1))
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                                m_ConnectionPoint = null;
-                                m_aEventSinkHelpers = null;
+                                Cleanup();
                             }
                             break;
                         }

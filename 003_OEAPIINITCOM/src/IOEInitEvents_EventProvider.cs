@@ -70,11 +70,11 @@ namespace OEAPIINITCOM
             {
               m_aEventSinkHelpers.RemoveAt(i);
               m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+              // The last sink is gone, so Cleanup only releases the connection point and resets both
+              // fields.
               if (count <= 1)
               {
-                Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                Cleanup();
               }
               break;
             }
