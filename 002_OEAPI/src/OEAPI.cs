@@ -321,8 +321,8 @@ namespace OEAPI
         int GetBodyLength();
         
         /// <summary>
-        /// Passed by reference as a BSTR, so the native side may hand back a different string and
-        /// the caller's variable is updated after the call.
+        /// Passed by reference as a BSTR, but marked [In], so the string is marshalled to the native
+        /// side only and the caller's variable is not updated after the call.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetBody([In()] [MarshalAs(UnmanagedType.BStr)] ref string body);
