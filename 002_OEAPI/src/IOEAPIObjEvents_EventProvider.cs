@@ -7,7 +7,7 @@ namespace OEAPI
     internal sealed partial class IOEAPIObjEvents_EventProvider : global::OEAPI.IOEAPIObjEvents_Event, System.IDisposable
     {
         /// <summary>
-        /// Same scheme as the providers in OEAPILib.tli.cs, for the fourteen events of OEAPIObj:
+        /// Same scheme as the providers in EventProviders.cs, for the fourteen events of OEAPIObj:
         /// each handler becomes one sink advised on the connection point of IOEAPIObjEvents, and
         /// every event shares that connection point and one list of sinks.
         /// </summary>
