@@ -19,7 +19,7 @@ namespace OEAPI
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnPoint = null;
-            System.Guid tmp_guid = new System.Guid(new byte[] {
+            System.Guid g_IID_IOEButtonEvents = new System.Guid(new byte[] {
                         86,
                         241,
                         186,
@@ -36,7 +36,7 @@ namespace OEAPI
                         129,
                         221,
                         76});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEButtonEvents, out pConnPoint);
             m_ConnectionPoint = pConnPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -17,20 +17,20 @@ namespace OEAPI
         /// <summary>
         /// An event with no handler is dropped, and the mail client gets no error.
         /// </summary>
-        public void OnItemClicked(int a)
+        public void OnItemClicked(int itemId)
         {
             if (m_OnItemClickedDelegate != null)
             {
-                m_OnItemClickedDelegate(a);
+                m_OnItemClickedDelegate(itemId);
                 return;
             }
         }
 
-        public void OnMsgWndItemClicked(int a, int b)
+        public void OnMsgWndItemClicked(int itemId, int msgWndId)
         {
             if (m_OnMsgWndItemClickedDelegate != null)
             {
-                m_OnMsgWndItemClickedDelegate(a, b);
+                m_OnMsgWndItemClickedDelegate(itemId, msgWndId);
                 return;
             }
         }

@@ -31,11 +31,11 @@ namespace OEAPI
             }
         }
 
-        public void OnMsgWndClick(int a)
+        public void OnMsgWndClick(int msgWndId)
         {
             if (m_OnMsgWndClickDelegate != null)
             {
-                m_OnMsgWndClickDelegate(a);
+                m_OnMsgWndClickDelegate(msgWndId);
                 return;
             }
         }

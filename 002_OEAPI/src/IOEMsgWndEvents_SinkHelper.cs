@@ -19,20 +19,20 @@ namespace OEAPI
         /// Each message-window notification goes only to the one delegate stored for it; a null
         /// field drops that event silently.
         /// </summary>
-        public void OnToolbarButtonClicked(int a, int b)
+        public void OnToolbarButtonClicked(int toolbarId, int buttonId)
         {
             if (m_OnToolbarButtonClickedDelegate != null)
             {
-                m_OnToolbarButtonClickedDelegate(a, b);
+                m_OnToolbarButtonClickedDelegate(toolbarId, buttonId);
                 return;
             }
         }
 
-        public void OnMenuItemClicked(int a, int b)
+        public void OnMenuItemClicked(int menuIndex, int menuItemId)
         {
             if (m_OnMenuItemClickedDelegate != null)
             {
-                m_OnMenuItemClickedDelegate(a, b);
+                m_OnMenuItemClickedDelegate(menuIndex, menuItemId);
                 return;
             }
         }
@@ -40,11 +40,11 @@ namespace OEAPI
         /// <summary>
         /// The integer argument is passed to the handler unchanged.
         /// </summary>
-        public void OnClose(int a)
+        public void OnClose(int isMainWindow)
         {
             if (m_OnCloseDelegate != null)
             {
-                m_OnCloseDelegate(a);
+                m_OnCloseDelegate(isMainWindow);
                 return;
             }
         }
