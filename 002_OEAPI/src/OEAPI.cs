@@ -9,9 +9,9 @@ namespace OEAPI
     /// declaration order, must match the type library.
     /// </summary>
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("12BAF157-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOEMenuItemEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -40,8 +40,8 @@ namespace OEAPI
     [ComImport()]
     [ComSourceInterfaces("OEAPI.IOEAPIObjEvents\0\0")]
     [Guid("12BAF138-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class OEAPIObjClass : IOEAPIObj, OEAPIObj, IOEAPIObjEvents_Event
     {
         /// <summary>
@@ -210,7 +210,7 @@ namespace OEAPI
     /// declarations in exactly this order and add nothing in between.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("12BAF158-264C-464B-9D58-C83B3781DD4C")]
     public interface IOEMenuItem
     {
@@ -282,7 +282,7 @@ namespace OEAPI
     /// </summary>
     [ComImport()]
     [Guid("12BAF15B-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     public interface IOEMsgWnd
     {
         /// <summary>
@@ -375,8 +375,8 @@ namespace OEAPI
     /// native side fires, or the handler is never reached.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("12BAF15A-264C-464B-9D58-C83B3781DD4C")]
     public interface IOEMsgWndEvents
     {
@@ -416,9 +416,9 @@ namespace OEAPI
     /// window id, while OnButtonClicked does not.
     /// </summary>
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("12BAF155-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOEToolbarEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -448,7 +448,7 @@ namespace OEAPI
     /// land on the wrong native method.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("12BAF140-264C-464B-9D58-C83B3781DD4C")]
     public interface IOEToolbar
     {

@@ -9,9 +9,9 @@ namespace OEAPI
     /// order of IOEAPIObjEvents_SinkHelper.
     /// </summary>
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("12BAF136-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOEAPIObjEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -118,9 +118,9 @@ namespace OEAPI
     /// looks up.
     /// </summary>
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("12BAF156-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOEButtonEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -143,9 +143,9 @@ namespace OEAPI
     /// up.
     /// </summary>
     [ComImport()]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("12BAF167-264C-464B-9D58-C83B3781DD4C")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOEMenuEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

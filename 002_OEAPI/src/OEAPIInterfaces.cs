@@ -9,7 +9,7 @@ namespace OEAPI
     /// stay the coclass's order.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("12BAF137-264C-464B-9D58-C83B3781DD4C")]
     public interface IOEAPIObj
     {
@@ -131,7 +131,7 @@ namespace OEAPI
     /// stay the coclass's order.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("12BAF147-264C-464B-9D58-C83B3781DD4C")]
     public interface IOEButton
     {
@@ -196,7 +196,7 @@ namespace OEAPI
     /// stay the coclass's order.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4352)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation)]
     [Guid("12BAF168-264C-464B-9D58-C83B3781DD4C")]
     public interface IOEMenu
     {
