@@ -19,14 +19,12 @@ namespace OEAPI
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // This ID selects which events interface FindConnectionPoint looks up, so it must
             // belong to this provider's events interface.
             System.Guid g_IID_IOEToolbarEvents = new System.Guid(new byte[] { 85, 241, 186, 18, 76, 38, 75, 70, 157, 88, 200, 59, 55, 129, 221, 76 });
             // One connection point per provider serves every event of the interface, and each
             // handler is a separate sink advised on it.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEToolbarEvents, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEToolbarEvents, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnButtonClicked(global::OEAPI.IOEToolbarEvents_OnButtonClickedEventHandler pDelegate)
@@ -45,11 +43,9 @@ namespace OEAPI
                 // Each subscription gets its own sink and its own Advise, so every handler has its
                 // own cookie and can be detached alone.
                 IOEToolbarEvents_SinkHelper pSink = new IOEToolbarEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
                 // The cookie is kept on the sink because Unadvise needs the exact value that
                 // Advise returned for this connection.
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only this event's delegate field is set and the other stays null. That lets
                 // remove skip sinks that belong to the other event sharing the list.
                 pSink.m_OnButtonClickedDelegate = pDelegate;
@@ -120,9 +116,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEToolbarEvents_SinkHelper pSink = new IOEToolbarEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnButtonMsgWndClickedDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }
@@ -192,12 +186,10 @@ namespace OEAPI
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID for the menu item events, which FindConnectionPoint uses to pick the
             // connection point.
             System.Guid g_IID_IOEMenuItemEvents = new System.Guid(new byte[] { 87, 241, 186, 18, 76, 38, 75, 70, 157, 88, 200, 59, 55, 129, 221, 76 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEMenuItemEvents, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEMenuItemEvents, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnClick(global::OEAPI.IOEMenuItemEvents_OnClickEventHandler pDelegate)
@@ -210,9 +202,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMenuItemEvents_SinkHelper pSink = new IOEMenuItemEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnClickDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }
@@ -268,9 +258,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMenuItemEvents_SinkHelper pSink = new IOEMenuItemEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnMsgWndClickDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }
@@ -333,12 +321,10 @@ namespace OEAPI
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID for the message window events, which FindConnectionPoint uses to pick
             // the connection point.
             System.Guid g_IID_IOEMsgWndEvents = new System.Guid(new byte[] { 90, 241, 186, 18, 76, 38, 75, 70, 157, 88, 200, 59, 55, 129, 221, 76 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEMsgWndEvents, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEMsgWndEvents, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnToolbarButtonClicked(global::OEAPI.IOEMsgWndEvents_OnToolbarButtonClickedEventHandler pDelegate)
@@ -351,9 +337,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMsgWndEvents_SinkHelper pSink = new IOEMsgWndEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnToolbarButtonClickedDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }
@@ -407,9 +391,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMsgWndEvents_SinkHelper pSink = new IOEMsgWndEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnMenuItemClickedDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }
@@ -460,9 +442,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMsgWndEvents_SinkHelper pSink = new IOEMsgWndEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 // Only the close delegate is set, so remove_OnClose never detaches a sink added
                 // for the button or menu events.
                 pSink.m_OnCloseDelegate = pDelegate;
@@ -526,12 +506,10 @@ namespace OEAPI
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID for the menu events, which FindConnectionPoint uses to pick the
             // connection point.
             System.Guid g_IID_IOEMenuEvents = new System.Guid(new byte[] { 103, 241, 186, 18, 76, 38, 75, 70, 157, 88, 200, 59, 55, 129, 221, 76 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEMenuEvents, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEMenuEvents, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnItemClicked(global::OEAPI.IOEMenuEvents_OnItemClickedEventHandler pDelegate)
@@ -544,9 +522,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMenuEvents_SinkHelper pSink = new IOEMenuEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnItemClickedDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }
@@ -599,9 +575,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEMenuEvents_SinkHelper pSink = new IOEMenuEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 pSink.m_OnMsgWndItemClickedDelegate = pDelegate;
                 m_aEventSinkHelpers.Add(pSink);
             }

@@ -16,12 +16,10 @@ namespace OEAPI
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID of IOEAPIObjEvents, which FindConnectionPoint uses to pick the
             // connection point.
             System.Guid g_IID_IOEAPIObjEvents = new System.Guid(new byte[] { 54, 241, 186, 18, 76, 38, 75, 70, 157, 88, 200, 59, 55, 129, 221, 76 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEAPIObjEvents, out pCP);
-            m_ConnectionPoint = pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEAPIObjEvents, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -35,9 +33,7 @@ namespace OEAPI
                 {
                     Init();
                 }
-                int cookie = 0;
-                m_ConnectionPoint.Advise(pSink, out cookie);
-                pSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
                 m_aEventSinkHelpers.Add(pSink);
             }
         }

@@ -18,7 +18,6 @@ namespace OEAPI
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnPoint = null;
             System.Guid g_IID_IOEButtonEvents = new System.Guid(new byte[] {
                         86,
                         241,
@@ -36,8 +35,7 @@ namespace OEAPI
                         129,
                         221,
                         76});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEButtonEvents, out pConnPoint);
-            m_ConnectionPoint = pConnPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEButtonEvents, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_OnClick(IOEButtonEvents_OnClickEventHandler handler)
@@ -53,10 +51,8 @@ namespace OEAPI
                 // Each added handler gets its own sink and Advise cookie, so adding one delegate
                 // twice advises twice and each remove drops only one.
                 IOEButtonEvents_SinkHelper sinkHelper = new IOEButtonEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie stays on the sink so removal can Unadvise exactly this connection.
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnClickDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -106,9 +102,7 @@ namespace OEAPI
                     Init();
                 }
                 IOEButtonEvents_SinkHelper sinkHelper = new IOEButtonEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMsgWndClickDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }

@@ -26,11 +26,9 @@ namespace OEAPIINITCOM
 
     private void Init()
     {
-      IConnectionPoint pCP = null;
       // IID of IOEInitEvents, which FindConnectionPoint uses to pick the connection point.
       Guid g_IID_IOEInitEvents = new Guid(new byte[] { 80, 240, 186, 18, 76, 38, 75, 70, 157, 88, 200, 59, 55, 129, 221, 75 });
-      m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEInitEvents, out pCP);
-      m_ConnectionPoint = pCP;
+      m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IOEInitEvents, out m_ConnectionPoint);
       m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -45,9 +43,7 @@ namespace OEAPIINITCOM
         {
           Init();
         }
-        int cookie = 0;
-        m_ConnectionPoint.Advise(pSink, out cookie);
-        pSink.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
         m_aEventSinkHelpers.Add(pSink);
       }
     }
